@@ -35,7 +35,7 @@ namespace PresentationCallouts
             }
             catch(System.Exception e)
             {
-                this.FillMessageObject(("ep_ui_prf : GetControl(sControlID = \"" + (sControlID + "\")")), "ILBO0004", e.Message);
+                this.FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
                 // Wraps with the same message and keeps the original as InnerException, so callers
                 // see the message unchanged and the stack stays reachable.
                 throw new System.Exception(e.Message, e);
@@ -55,7 +55,7 @@ namespace PresentationCallouts
             {
                 // A null sLinkID or sDataItemName concatenates as empty text, so building this
                 // message cannot throw on null strings.
-                this.FillMessageObject(("ep_ui_prf : GetDataItem(sLinkID = \"" + (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + ("\", nInstance = " + (nInstance + ")")))))), "ILBO0005", e.Message);
+                this.FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -69,7 +69,7 @@ namespace PresentationCallouts
             }
             catch(System.Exception e)
             {
-                this.FillMessageObject(("ep_ui_prf : SetDataItem(sLinkID = \"" + (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + ("\", nInstance = " + (nInstance + (", sValue = \"" + (sValue + "\")")))))))), "ILBO0007", e.Message);
+                this.FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -87,13 +87,7 @@ namespace PresentationCallouts
             {
                 // OuterXml serialises the whole node into the message, so the logged text grows
                 // with the size of the screen XML.
-                string[] strArgs = new string[] {
-                        "ep_ui_prf : UpdateScreenData(sTabName = \"",
-                        sTabName,
-                        "\", nodeScreenInfo =\"",
-                        nodeScreenInfo.OuterXml,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0010", e.Message);
+                this.FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -109,7 +103,7 @@ namespace PresentationCallouts
             }
             catch(System.Exception e)
             {
-                this.FillMessageObject(("ep_ui_prf : GetVariable(sVariable = \"" + (sVariable + "\")")), "ILBO0008", e.Message);
+                this.FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -129,15 +123,7 @@ namespace PresentationCallouts
             }
             catch(System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ep_ui_prf : PerformTask(sControlID = \"",
-                        sControlID,
-                        "\",  sEventName = \"",
-                        sEventName,
-                        "\", sEventDetails = \"",
-                        sEventDetails,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0009", e.Message);
+                this.FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 throw new System.Exception(e.Message, e);
             }
 
@@ -150,17 +136,11 @@ namespace PresentationCallouts
         {
             try
             {
-                return ((long)(1));
+                return 1;
             }
             catch(System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ep_ui_prf : GetDataItemInstances(sLinkID = \"",
-                        sLinkID,
-                        "\", sDataItemName = \"",
-                        sDataItemName,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0006", e.Message);
+                this.FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -235,13 +215,7 @@ namespace PresentationCallouts
             }
             catch(System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ep_ui_prf : GetScreenData(sTabName = \"",
-                        sTabName,
-                        "\", nodeScreenInfo = \"",
-                        nodeScreenInfo.OuterXml,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0016", e.Message);
+                this.FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -255,15 +229,7 @@ namespace PresentationCallouts
             }
             catch(System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ep_ui_prf : GetTaskData(sTabName = \"",
-                        sTabName,
-                        "\", sTaskName = \"",
-                        sTaskName,
-                        "\",  nodeScreenInfo = \"",
-                        nodeScreenInfo.OuterXml,
-                        "\" )"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0017", e.Message);
+                this.FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -278,7 +244,7 @@ namespace PresentationCallouts
             }
             catch(System.Exception e)
             {
-                this.FillMessageObject(("ep_ui_prf : GetDisplayURL(sTabName = \"" + (sTabName + "\")")), "ILBO0018", e.Message);
+                this.FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -293,12 +259,9 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                // The array is object[] so the string.Concat(object[]) overload is used. It
-                // formats sContextValue with ToString and turns a null value into empty text
-                // instead of throwing.
-                object[] strArgs = new object[] { "ep_ui_prf : SetContextValue(sContextName = \"", 
-                sContextName, "\", sContextValue = ", sContextValue, ")" };
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0015", e.Message);
+                // sContextValue is concatenated as an object: it is formatted with ToString, and a
+                // null value adds empty text instead of throwing.
+                this.FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -314,7 +277,7 @@ namespace PresentationCallouts
             }
             catch(System.Exception e)
             {
-                this.FillMessageObject(("ep_ui_prf : GetContextValue(sContextName = \"" + (sContextName + "\")")), "ILBO0014", e.Message);
+                this.FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -685,7 +648,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : GetControl(sControlID = \"" + (sControlID + "\")"), "ILBO0004", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -697,7 +660,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : GetControl(sControlID = \"" + (sControlID + "\")"), "ILBO0004", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -709,7 +672,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : GetControl(sControlID = \"" + (sControlID + "\")"), "ILBO0004", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -722,7 +685,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : GetControl(sControlID = \"" + (sControlID + "\")"), "ILBO0004", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -734,7 +697,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : GetControl(sControlID = \"" + (sControlID + "\")"), "ILBO0004", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -747,7 +710,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : GetControl(sControlID = \"" + (sControlID + "\")"), "ILBO0004", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
                 throw new System.Exception(e.Message, e);
 
             }
@@ -764,7 +727,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : GetDataItem(sLinkID = \"" + (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + ("\", nInstance = " + (nInstance + ")"))))), "ILBO0005", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -776,8 +739,7 @@ namespace PresentationCallouts
             }
             catch(System.Exception e)
             {
-                this.FillMessageObject((("ScreenIlboMain : GetDataItem(sLinkID = \"" + (sLinkID + "\", sDataItemName = \"")) 
-                                + (sDataItemName + ("\", nInstance = " + (nInstance + ")")))), "ILBO0005", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -789,7 +751,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : GetDataItem(sLinkID = \"" + (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + ("\", nInstance = " + (nInstance + ")"))))), "ILBO0005", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -801,7 +763,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : GetDataItem(sLinkID = \"" + (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + ("\", nInstance = " + (nInstance + ")"))))), "ILBO0005", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -813,7 +775,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : GetDataItem(sLinkID = \"" + (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + ("\", nInstance = " + (nInstance + ")"))))), "ILBO0005", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
                 throw new System.Exception(e.Message, e);
 
             }
@@ -826,8 +788,7 @@ namespace PresentationCallouts
             }
             catch(System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : GetDataItem(sLinkID = \"" + 
-                (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + ("\", nInstance = " + (nInstance + ")"))))), "ILBO0005", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -839,12 +800,11 @@ namespace PresentationCallouts
         {
             try
             {
-                return ((long)(1));
+                return 1;
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : GetDataItemInstances(sLinkID = \"" + 
-                (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + "\")"))), "ILBO0006", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -852,12 +812,11 @@ namespace PresentationCallouts
         {
             try
             {
-                return ((long)(1));
+                return 1;
             }
             catch(System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : GetDataItemInstances(sLinkID = \"" + (sLinkID + 
-                ("\", sDataItemName = \"" + (sDataItemName + "\")"))), "ILBO0006", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -866,12 +825,11 @@ namespace PresentationCallouts
         {
             try
             {
-                return ((long)(1));
+                return 1;
             }
             catch(System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : GetDataItemInstances(sLinkID = \"" + 
-                (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + "\")"))), "ILBO0006", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -879,12 +837,11 @@ namespace PresentationCallouts
         {
             try
             {
-                return ((long)(1));
+                return 1;
             }
             catch(System.Exception e)
             {
-                this.FillMessageObject((("ScreenIlboMain : GetDataItemInstances(sLinkID = \"" + (sLinkID + "\", sDataItemName = \"")) 
-                            + (sDataItemName + "\")")), "ILBO0006", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -892,12 +849,11 @@ namespace PresentationCallouts
         {
             try
             {
-                return ((long)(1));
+                return 1;
             }
             catch(System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : GetDataItemInstances(sLinkID = \"" + 
-                (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + "\")"))), "ILBO0006", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -905,12 +861,11 @@ namespace PresentationCallouts
         {
             try
             {
-                return ((long)(1));
+                return 1;
             }
             catch(System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : GetDataItemInstances(sLinkID = \"" + 
-                (sLinkID + ("\", sDataItemName = \"" + (sDataItemName + "\")"))), "ILBO0006", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -925,8 +880,7 @@ namespace PresentationCallouts
             }
             catch(System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : SetDataItem(sLinkID = \"" + (sLinkID 
-                            + ("\", sDataItemName = \"" + (sDataItemName + ("\", nInstance = " + (nInstance + (", sValue = \"" + (sValue + "\")"))))))), "ILBO0007", e.Message);
+                this.FillMessageObject("ScreenIlboMain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -937,8 +891,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : SetDataItem(sLinkID = \"" + (sLinkID 
-                            + ("\", sDataItemName = \"" + (sDataItemName + ("\", nInstance = " + (nInstance + (", sValue = \"" + (sValue + "\")"))))))), "ILBO0007", e.Message);
+                this.FillMessageObject("ScreenIlboMain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
                 throw new System.Exception(e.Message, e);
 
             }
@@ -950,8 +903,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : SetDataItem(sLinkID = \"" + (sLinkID 
-                            + ("\", sDataItemName = \"" + (sDataItemName + ("\", nInstance = " + (nInstance + (", sValue = \"" + (sValue + "\")"))))))), "ILBO0007", e.Message);
+                this.FillMessageObject("ScreenIlboMain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
                 throw new System.Exception(e.Message, e);
 
             }
@@ -964,8 +916,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : SetDataItem(sLinkID = \"" + (sLinkID 
-                            + ("\", sDataItemName = \"" + (sDataItemName + ("\", nInstance = " + (nInstance + (", sValue = \"" + (sValue + "\")"))))))), "ILBO0007", e.Message);
+                this.FillMessageObject("ScreenIlboMain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -976,8 +927,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : SetDataItem(sLinkID = \"" + (sLinkID 
-                            + ("\", sDataItemName = \"" + (sDataItemName + ("\", nInstance = " + (nInstance + (", sValue = \"" + (sValue + "\")"))))))), "ILBO0007", e.Message);
+                this.FillMessageObject("ScreenIlboMain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
                 throw new System.Exception(e.Message, e);
 
             }
@@ -989,8 +939,7 @@ namespace PresentationCallouts
             } 
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : SetDataItem(sLinkID = \"" + (sLinkID 
-                            + ("\", sDataItemName = \"" + (sDataItemName + ("\", nInstance = " + (nInstance + (", sValue = \"" + (sValue + "\")"))))))), "ILBO0007", e.Message);
+                this.FillMessageObject("ScreenIlboMain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1006,7 +955,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : GetVariable(sVariable = \"" + (sVariable + "\")"), "ILBO0008", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message);
                 throw new System.Exception(e.Message, e);
 
             }
@@ -1019,7 +968,7 @@ namespace PresentationCallouts
             } 
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : GetVariable(sVariable = \"" + (sVariable + "\")"), "ILBO0008", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1039,15 +988,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : PerformTask(sControlID = \"",
-                        sControlID,
-                        "\",  sEventName = \"",
-                        sEventName,
-                        "\", sEventDetails = \"",
-                        sEventDetails,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0009", e.Message);
+                this.FillMessageObject("ScreenIlboMain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 // Returning false reports failure to the caller without an exception. The original
                 // exception survives only as the recorded message text.
                 return false;
@@ -1062,15 +1003,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : PerformTask(sControlID = \"",
-                        sControlID,
-                        "\",  sEventName = \"",
-                        sEventName,
-                        "\", sEventDetails = \"",
-                        sEventDetails,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0009", e.Message);
+                this.FillMessageObject("ScreenIlboMain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1084,15 +1017,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : PerformTask(sControlID = \"",
-                        sControlID,
-                        "\",  sEventName = \"",
-                        sEventName,
-                        "\", sEventDetails = \"",
-                        sEventDetails,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0009", e.Message);
+                this.FillMessageObject("ScreenIlboMain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1106,15 +1031,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : PerformTask(sControlID = \"",
-                        sControlID,
-                        "\",  sEventName = \"",
-                        sEventName,
-                        "\", sEventDetails = \"",
-                        sEventDetails,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0009", e.Message);
+                this.FillMessageObject("ScreenIlboMain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1127,15 +1044,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : PerformTask(sControlID = \"",
-                        sControlID,
-                        "\",  sEventName = \"",
-                        sEventName,
-                        "\", sEventDetails = \"",
-                        sEventDetails,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0009", e.Message);
+                this.FillMessageObject("ScreenIlboMain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1148,15 +1057,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : PerformTask(sControlID = \"",
-                        sControlID,
-                        "\",  sEventName = \"",
-                        sEventName,
-                        "\", sEventDetails = \"",
-                        sEventDetails,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0009", e.Message);
+                this.FillMessageObject("ScreenIlboMain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1173,15 +1074,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : PerformTask(sControlID = \"",
-                        sControlID,
-                        "\",  sEventName = \"",
-                        sEventName,
-                        "\", sEventDetails = \"",
-                        sEventDetails,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0009", e.Message);
+                this.FillMessageObject("ScreenIlboMain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1194,15 +1087,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : PerformTask(sControlID = \"",
-                        sControlID,
-                        "\",  sEventName = \"",
-                        sEventName,
-                        "\", sEventDetails = \"",
-                        sEventDetails,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0009", e.Message);
+                this.FillMessageObject("ScreenIlboMain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1215,15 +1100,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : PerformTask(sControlID = \"",
-                        sControlID,
-                        "\",  sEventName = \"",
-                        sEventName,
-                        "\", sEventDetails = \"",
-                        sEventDetails,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0009", e.Message);
+                this.FillMessageObject("ScreenIlboMain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1236,15 +1113,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : PerformTask(sControlID = \"",
-                        sControlID,
-                        "\",  sEventName = \"",
-                        sEventName,
-                        "\", sEventDetails = \"",
-                        sEventDetails,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0009", e.Message);
+                this.FillMessageObject("ScreenIlboMain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1260,15 +1129,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : PerformTask(sControlID = \"",
-                        sControlID,
-                        "\",  sEventName = \"",
-                        sEventName,
-                        "\", sEventDetails = \"",
-                        sEventDetails,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0009", e.Message);
+                this.FillMessageObject("ScreenIlboMain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1281,15 +1142,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : PerformTask(sControlID = \"",
-                        sControlID,
-                        "\",  sEventName = \"",
-                        sEventName,
-                        "\", sEventDetails = \"",
-                        sEventDetails,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0009", e.Message);
+                this.FillMessageObject("ScreenIlboMain : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", e.Message);
                 return false;
             }
         }
@@ -1305,13 +1158,7 @@ namespace PresentationCallouts
             }
             catch(System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : UpdateScreenData(sTabName = \"",
-                        sTabName,
-                        "\", nodeScreenInfo =\"",
-                        nodeScreenInfo.OuterXml,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0010", e.Message);
+                this.FillMessageObject("ScreenIlboMain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1322,13 +1169,7 @@ namespace PresentationCallouts
             }
             catch(System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : UpdateScreenData(sTabName = \"",
-                        sTabName,
-                        "\", nodeScreenInfo =\"",
-                        nodeScreenInfo.OuterXml,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0010", e.Message);
+                this.FillMessageObject("ScreenIlboMain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1343,13 +1184,7 @@ namespace PresentationCallouts
             }
             catch(System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : UpdateScreenData(sTabName = \"",
-                        sTabName,
-                        "\", nodeScreenInfo =\"",
-                        nodeScreenInfo.OuterXml,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0010", e.Message);
+                this.FillMessageObject("ScreenIlboMain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1360,13 +1195,7 @@ namespace PresentationCallouts
             }
             catch(System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : UpdateScreenData(sTabName = \"",
-                        sTabName,
-                        "\", nodeScreenInfo =\"",
-                        nodeScreenInfo.OuterXml,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0010", e.Message);
+                this.FillMessageObject("ScreenIlboMain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1377,13 +1206,7 @@ namespace PresentationCallouts
             }
             catch(System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : UpdateScreenData(sTabName = \"",
-                        sTabName,
-                        "\", nodeScreenInfo =\"",
-                        nodeScreenInfo.OuterXml,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0010", e.Message);
+                this.FillMessageObject("ScreenIlboMain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1394,13 +1217,7 @@ namespace PresentationCallouts
             }
             catch(System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : UpdateScreenData(sTabName = \"",
-                        sTabName,
-                        "\", nodeScreenInfo =\"",
-                        nodeScreenInfo.OuterXml,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0010", e.Message);
+                this.FillMessageObject("ScreenIlboMain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1411,13 +1228,7 @@ namespace PresentationCallouts
             }
             catch(System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : UpdateScreenData(sTabName = \"",
-                        sTabName,
-                        "\", nodeScreenInfo =\"",
-                        nodeScreenInfo.OuterXml,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0010", e.Message);
+                this.FillMessageObject("ScreenIlboMain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1428,13 +1239,7 @@ namespace PresentationCallouts
             }
             catch(System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : UpdateScreenData(sTabName = \"",
-                        sTabName,
-                        "\", nodeScreenInfo =\"",
-                        nodeScreenInfo.OuterXml,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0010", e.Message);
+                this.FillMessageObject("ScreenIlboMain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1750,7 +1555,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : GetContextValue(sContextName = \"" + (sContextName + "\")"), "ILBO0014", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
                 throw new System.Exception(e.Message, e);
 
             }
@@ -1763,7 +1568,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : GetContextValue(sContextName = \"" + (sContextName + "\")"), "ILBO0014", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1775,7 +1580,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : GetContextValue(sContextName = \"" + (sContextName + "\")"), "ILBO0014", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
                 throw new System.Exception(e.Message, e);
 
             }
@@ -1788,7 +1593,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : GetContextValue(sContextName = \"" + (sContextName + "\")"), "ILBO0014", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1800,7 +1605,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : GetContextValue(sContextName = \"" + (sContextName + "\")"), "ILBO0014", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
                 throw new System.Exception(e.Message, e);
 
             }
@@ -1813,7 +1618,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : GetContextValue(sContextName = \"" + (sContextName + "\")"), "ILBO0014", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1828,9 +1633,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                object[] strArgs = new object[] { "ScreenIlboMain : SetContextValue(sContextName = \"", 
-                sContextName, "\", sContextValue = ", sContextValue, ")" };
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0015", e.Message);
+                this.FillMessageObject("ScreenIlboMain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1841,9 +1644,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                object[] strArgs = new object[] { "ScreenIlboMain : SetContextValue(sContextName = \"", 
-                sContextName, "\", sContextValue = ", sContextValue, ")" };
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0015", e.Message);
+                this.FillMessageObject("ScreenIlboMain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1854,9 +1655,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                object[] strArgs = new object[] { "ScreenIlboMain : SetContextValue(sContextName = \"", 
-                sContextName, "\", sContextValue = ", sContextValue, ")" };
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0015", e.Message);
+                this.FillMessageObject("ScreenIlboMain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1867,9 +1666,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                object[] strArgs = new object[] { "ScreenIlboMain : SetContextValue(sContextName = \"", 
-                sContextName, "\", sContextValue = ", sContextValue, ")" };
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0015", e.Message);
+                this.FillMessageObject("ScreenIlboMain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1880,9 +1677,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                object[] strArgs = new object[] { "ScreenIlboMain : SetContextValue(sContextName = \"", 
-                sContextName, "\", sContextValue = ", sContextValue, ")" };
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0015", e.Message);
+                this.FillMessageObject("ScreenIlboMain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1893,9 +1688,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                object[] strArgs = new object[] { "ScreenIlboMain : SetContextValue(sContextName = \"", 
-                sContextName, "\", sContextValue = ", sContextValue, ")" };
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0015", e.Message);
+                this.FillMessageObject("ScreenIlboMain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1911,13 +1704,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : GetScreenData(sTabName = \"",
-                        sTabName,
-                        "\", nodeScreenInfo = \"",
-                        nodeScreenInfo.OuterXml,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0016", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new System.Exception(e.Message, e);
 
             }
@@ -1929,13 +1716,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : GetScreenData(sTabName = \"",
-                        sTabName,
-                        "\", nodeScreenInfo = \"",
-                        nodeScreenInfo.OuterXml,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0016", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1946,13 +1727,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : GetScreenData(sTabName = \"",
-                        sTabName,
-                        "\", nodeScreenInfo = \"",
-                        nodeScreenInfo.OuterXml,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0016", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new System.Exception(e.Message, e);
 
             }
@@ -1964,13 +1739,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : GetScreenData(sTabName = \"",
-                        sTabName,
-                        "\", nodeScreenInfo = \"",
-                        nodeScreenInfo.OuterXml,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0016", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -1981,13 +1750,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : GetScreenData(sTabName = \"",
-                        sTabName,
-                        "\", nodeScreenInfo = \"",
-                        nodeScreenInfo.OuterXml,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0016", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new System.Exception(e.Message, e);
 
             }
@@ -1999,13 +1762,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : GetScreenData(sTabName = \"",
-                        sTabName,
-                        "\", nodeScreenInfo = \"",
-                        nodeScreenInfo.OuterXml,
-                        "\")"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0016", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -2020,15 +1777,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : GetTaskData(sTabName = \"",
-                        sTabName,
-                        "\", sTaskName = \"",
-                        sTaskName,
-                        "\",  nodeScreenInfo = \"",
-                        nodeScreenInfo.OuterXml,
-                        "\" )"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0017", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new System.Exception(e.Message, e);
 
             }
@@ -2040,15 +1789,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : GetTaskData(sTabName = \"",
-                        sTabName,
-                        "\", sTaskName = \"",
-                        sTaskName,
-                        "\",  nodeScreenInfo = \"",
-                        nodeScreenInfo.OuterXml,
-                        "\" )"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0017", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -2059,15 +1800,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                string[] strArgs = new string[] {
-                        "ScreenIlboMain : GetTaskData(sTabName = \"",
-                        sTabName,
-                        "\", sTaskName = \"",
-                        sTaskName,
-                        "\",  nodeScreenInfo = \"",
-                        nodeScreenInfo.OuterXml,
-                        "\" )"};
-                this.FillMessageObject(string.Concat(strArgs), "ILBO0017", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -2082,7 +1815,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : GetDisplayURL(sTabName = \"" + (sTabName + "\")"), "ILBO0018", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
                 throw new System.Exception(e.Message, e);
 
             }
@@ -2095,7 +1828,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : GetDisplayURL(sTabName = \"" + (sTabName + "\")"), "ILBO0018", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -2107,7 +1840,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : GetDisplayURL(sTabName = \"" + (sTabName + "\")"), "ILBO0018", e.Message);
+                this.FillMessageObject("ScreenIlboMain : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", e.Message);
                 throw new System.Exception(e.Message, e);
 
             }
@@ -2125,7 +1858,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : ExecuteService(sServiceName = \"" + (sServiceName + "\")"), "ILBO0019", e.Message);
+                this.FillMessageObject("ScreenIlboMain : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", e.Message);
                 throw new System.Exception(e.Message, e);
 
             }
@@ -2138,7 +1871,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : ExecuteService(sServiceName = \"" + (sServiceName + "\")"), "ILBO0019", e.Message);
+                this.FillMessageObject("ScreenIlboMain : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", e.Message);
                 throw new System.Exception(e.Message, e);
 
             }
@@ -2152,7 +1885,7 @@ namespace PresentationCallouts
             }
             catch (System.Exception e)
             {
-                this.FillMessageObject("ScreenIlboMain : ExecuteService(sServiceName = \"" + (sServiceName + "\")"), "ILBO0019", e.Message);
+                this.FillMessageObject("ScreenIlboMain : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         }
@@ -2174,7 +1907,7 @@ namespace PresentationCallouts
                 // The direct cast fails with InvalidCastException if the entry holds another type.
                 // A missing entry casts to null and then fails on the next line. Both end in the
                 // empty catch below.
-                ISessionManager ISManager = ((ISessionManager)(HttpContext.Current.Session["SessionManager"]));
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
                 IMessage IMsg = ISManager.GetMessageObject();
                 // string.Empty fills the fourth argument. Keep the argument order if this call
                 // changes, since every ILBOxxxx code and method label in this class flows through
